@@ -1,0 +1,19 @@
+[global::System.Serializable]
+public partial class destroyThisTimed : global::UnityEngine.MonoBehaviour
+{
+    public destroyThisTimed()
+    {
+        destroyTime = 5;
+    }
+    
+    public virtual void Start()
+    {
+        // Schedules removal destroyTime seconds after Start, so the lifetime counts from
+        // activation, not construction.
+        global::UnityEngine.Object.Destroy((global::UnityEngine.Object) this.gameObject, destroyTime);
+    }
+    
+    public virtual void Update()
+    {
+    }
+}
