@@ -1,6 +1,7 @@
 [global::System.Serializable]
 public partial class ScrollUV : global::UnityEngine.MonoBehaviour
 {
+    public float scrollSpeed_X, scrollSpeed_Y;
     public ScrollUV()
     {
         scrollSpeed_X = 0.5f;

@@ -1,6 +1,9 @@
 [global::System.Serializable]
 public partial class activateWithDelay : global::UnityEngine.MonoBehaviour
 {
+    public global::UnityEngine.GameObject activateThis;
+    public int delay;
+    public float delayTime;
     public activateWithDelay()
     {
         delay = 2;

@@ -1,6 +1,7 @@
 [global::System.Serializable]
 public partial class destroyThisTimed : global::UnityEngine.MonoBehaviour
 {
+    public int destroyTime;
     public destroyThisTimed()
     {
         destroyTime = 5;
