@@ -10,10 +10,8 @@ public partial class ScrollUV : global::UnityEngine.MonoBehaviour
     
     public virtual void Update()
     {
-        float num = global::UnityEngine.Time.time * scrollSpeed_X;
-        float num2 = global::UnityEngine.Time.time * scrollSpeed_Y;
         // Offset grows with total time, e.g. 0.5 per second gives 2 at four seconds; wrapping
         // depends on texture settings.
-        this.renderer.material.mainTextureOffset = new global::UnityEngine.Vector2(num, num2);
+        this.renderer.material.mainTextureOffset = new global::UnityEngine.Vector2(global::UnityEngine.Time.time * scrollSpeed_X, global::UnityEngine.Time.time * scrollSpeed_Y);
     }
 }
