@@ -11,7 +11,7 @@ public partial class destroyThisTimed : global::UnityEngine.MonoBehaviour
     {
         // Schedules removal destroyTime seconds after Start, so the lifetime counts from
         // activation, not construction.
-        global::UnityEngine.Object.Destroy((global::UnityEngine.Object) this.gameObject, destroyTime);
+        global::UnityEngine.Object.Destroy(this.gameObject, destroyTime);
     }
     
     public virtual void Update()
