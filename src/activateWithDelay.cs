@@ -12,7 +12,7 @@ public partial class activateWithDelay : global::UnityEngine.MonoBehaviour
     public virtual void Update()
     {
         delayTime += global::UnityEngine.Time.deltaTime;
-        if (!(delayTime <= delay))
+        if (delayTime > delay)
         {
             // Runs every frame once the delay has passed, not just once; activation is never
             // undone.
